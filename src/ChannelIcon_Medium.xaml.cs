@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using TallaDor.mvvm.viewmodels;
 
 namespace TallaDor
 {
@@ -20,7 +19,7 @@ namespace TallaDor
 
         public static readonly DependencyProperty ThumbnailPathProperty = DependencyProperty.Register("ThumbnailPath", typeof(string), typeof(ChannelIcon_Medium), new PropertyMetadata(null));
 
-        public static readonly DependencyProperty IsShowScheduleBtnProperty = DependencyProperty.Register("IsShowScheduleBtn", typeof(bool), typeof(ChannelIcon_Medium), new PropertyMetadata(false));
+        public static readonly DependencyProperty IsShowScheduleBtnProperty = DependencyProperty.Register("IsShowScheduleBtn", typeof(bool), typeof(ChannelIcon_Medium), new PropertyMetadata(false, (d, e) => ((ChannelIcon_Medium)d).RowSpanValue = (bool)e.NewValue ? 1 : 2));
 
         public ICommand PlayBtnCommand
         {
@@ -49,8 +48,8 @@ namespace TallaDor
         }
         
         /// <summary>
-        /// Bindings and XAML values skip this wrapper, so RowSpanValue follows them only when this
-        /// getter or setter is called from code.
+        /// Bindings and XAML values skip this wrapper; the property-changed callback in
+        /// IsShowScheduleBtnProperty's metadata keeps RowSpanValue in step for them as well.
         /// </summary>
         public bool IsShowScheduleBtn
         {
@@ -76,7 +75,7 @@ namespace TallaDor
         /// class-level INotifyPropertyChanged attribute rather than the dependency property system.
         /// </summary>
         [ObservableProperty]
-        private int _rowSpanValue = 1;
+        private int _rowSpanValue = 2;
 
         public ChannelIcon_Medium()
         {

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TallaDor.Example
+{
+    public partial class App : Application
+    {
+    }
+}
